@@ -1,0 +1,15 @@
+// Stand-in for the Unity engine: it loads AdsPlugin and presses its buttons.
+using static System.Reflection.BindingFlags;
+
+var plugin = new AdsPlugin ();
+foreach (var name in (string[]) ["Awake", "Start", ..args]) {
+	typeof (AdsPlugin).GetMethod (name, Instance | Public | NonPublic).Invoke (plugin, null);
+}
+
+namespace UnityEngine {
+	public class MonoBehaviour {
+		public static void DontDestroyOnLoad (object target) { }
+	}
+}
+
+namespace UnityEngine.UI { }
