@@ -11,6 +11,10 @@ public class AdsPlugin : MonoBehaviour {
 		}
 	}
 	void Awake () {
+		if (instance != null) {
+			Destroy (this);
+			return;
+		}
 		instance = this;
 		// Survives scene loads, so Instance keeps pointing here.
 		DontDestroyOnLoad (this);

@@ -1,4 +1,4 @@
-// Stand-in for the Heyzap ads SDK: prints a line for each ad it would show.
+// Stand-in for the Heyzap ads SDK.
 using static System.Console;
 
 namespace Heyzap {

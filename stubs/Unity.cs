@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: it loads AdsPlugin and presses its buttons.
+// Stand-in for the Unity engine.
 using static System.Reflection.BindingFlags;
 
 var plugin = new AdsPlugin ();
@@ -9,6 +9,7 @@ foreach (var name in (string[]) ["Awake", "Start", ..args]) {
 namespace UnityEngine {
 	public class MonoBehaviour {
 		public static void DontDestroyOnLoad (object target) { }
+		public static void Destroy (object target) { }
 	}
 }
 
